@@ -1,0 +1,38 @@
+using System.Windows.Forms;
+using System.Web;
+
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.UI.Events;
+namespace Quavevia.TB
+{
+    /// <summary>
+    /// Both fields are readonly, so they can be set only in the constructor.
+    /// </summary>
+    public class ElementWarning
+    {
+        private readonly Element element;
+
+        private readonly WarningType type;
+
+        public Element Element
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public WarningType Type
+        {
+            get
+            {
+                return default(WarningType);
+            }
+        }
+
+        public ElementWarning(Element el, WarningType type)
+        {
+        }
+    }
+}

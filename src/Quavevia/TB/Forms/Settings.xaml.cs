@@ -1,0 +1,43 @@
+using System.Windows;
+using System.Windows.Controls;
+using QuaveviaAPI.Forms;
+
+namespace Quavevia.TB.Forms;
+
+/// <summary>
+/// Логика взаимодействия для Settings.xaml
+/// </summary>
+public partial class Settings : Window
+{
+    public Settings()
+    {
+        InitializeComponent();
+        Loaded += OnLoaded;
+        ThirdValueBox.TextChanged += OnThirdValueChanged;
+        // A link is listed only if RevLink and ImplentVesrion are non-null and IsLinked is true;
+        // the others are skipped silently.
+        foreach (QuaveviaAPI.ElementLink item2 in TB.GetAllLinks(r: false))
+        {
+            if (item2.RevLink != null && item2.ImplentVesrion != null && item2.IsLinked)
+            {
+                // Only the name goes into the combo box, so two links with the same name appear
+                // twice.
+                ModeComboBox.Items.Add(item2.RevLink.Name);
+            }
+        }
+        // The checkbox mirrors AutoViewport as it stands when the window is built.
+        OptionCheckBox.IsChecked = TB.Settings.AutoViewport;
+    }
+
+    private void UpdateElement(FrameworkElement b, string e)
+    {
+    }
+
+    private void OnLoaded(object b, RoutedEventArgs e)
+    {
+    }
+
+    private void OnThirdValueChanged(object b, RoutedEventArgs e)
+    {
+    }
+}
