@@ -5,6 +5,11 @@ namespace App.StringProtection
 {
     internal partial class Base64Helper
     {
+        /// <summary>Starts the hidden-strings machinery, which is not rebuilt: it does nothing.</summary>
+        internal static void InitializeRuntime()
+        {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static string DecodeBase64(object b)
         {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows;
-using QuaveviaAPI.Forms;
 
 namespace Quavevia.TB.Forms;
 

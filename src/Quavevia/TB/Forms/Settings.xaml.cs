@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using QuaveviaAPI.Forms;
 
 namespace Quavevia.TB.Forms;
 
@@ -16,7 +15,7 @@ public partial class Settings : Window
         ThirdValueBox.TextChanged += OnThirdValueChanged;
         // A link is listed only if RevLink and ImplentVesrion are non-null and IsLinked is true;
         // the others are skipped silently.
-        foreach (QuaveviaAPI.ElementLink item2 in TB.GetAllLinks(r: false))
+        foreach (QuaveviaAPI.ElementLink item2 in QuaveviaAPI.TB.GetAllLinks(r: false))
         {
             if (item2.RevLink != null && item2.ImplentVesrion != null && item2.IsLinked)
             {
@@ -26,7 +25,7 @@ public partial class Settings : Window
             }
         }
         // The checkbox mirrors AutoViewport as it stands when the window is built.
-        OptionCheckBox.IsChecked = TB.Settings.AutoViewport;
+        OptionCheckBox.IsChecked = QuaveviaAPI.TB.Settings.AutoViewport;
     }
 
     private void UpdateElement(FrameworkElement b, string e)

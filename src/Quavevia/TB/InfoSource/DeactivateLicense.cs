@@ -12,7 +12,7 @@ namespace Quavevia.TB.InfoSource
     /// </summary>
     [TransactionAttribute(TransactionMode.Manual)]
     [RegenerationAttribute(RegenerationOption.Manual)]
-    public class DeactivateLicense : IExternalCommand
+    public partial class DeactivateLicense : IExternalCommand
     {
         /// <summary>
         /// Both failure paths show the same "Not_Activated" message, whether no activation was
