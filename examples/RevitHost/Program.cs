@@ -61,7 +61,7 @@ internal static class Program
             Console.WriteLine("Result: " + result + (string.IsNullOrEmpty(message) ? "" : " (" + message + ")"));
             return result == Result.Succeeded ? 0 : 1;
         }
-        catch (Exception e) when (e is TypeInitializationException || e is TargetInvocationException)
+        catch (TargetInvocationException e)
         {
             Exception reason = e;
             while (reason.InnerException != null)
