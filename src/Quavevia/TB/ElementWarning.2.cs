@@ -4,7 +4,7 @@ namespace Quavevia.TB {
 	/// <summary>
 	/// Класс элемента с ошибкой
 	/// </summary>
-	public class ElementWarning {
+	public partial class ElementWarning {
 		/// <summary>
 		/// Readonly, so the pairing cannot change after construction.
 		/// </summary>

@@ -9,30 +9,7 @@ namespace Quavevia.TB
     /// <summary>
     /// Both fields are readonly, so they can be set only in the constructor.
     /// </summary>
-    public class ElementWarning
+    public partial class ElementWarning
     {
-        private readonly Element element;
-
-        private readonly WarningType type;
-
-        public Element Element
-        {
-            get
-            {
-                return null;
-            }
-        }
-
-        public WarningType Type
-        {
-            get
-            {
-                return default(WarningType);
-            }
-        }
-
-        public ElementWarning(Element el, WarningType type)
-        {
-        }
     }
 }

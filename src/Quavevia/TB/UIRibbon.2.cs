@@ -1,8 +1,3 @@
-using System.IO;
-using System.Reflection;
-using QuaveviaAPI;
-using PluginResources;
-using AdWindows = Autodesk.Windows;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
@@ -11,13 +6,7 @@ namespace Quavevia.TB {
 	/// Static holder for the ribbon's panels and buttons, the companion library path and the
 	/// failure definitions, shared across the add-in.
 	/// </summary>
-	public class UIRibbon {
-		static UIRibbon() {
-			// Runs once before any static member is used, so Mc_Assembly_Path is always set first.
-			// The library path is taken relative to this add-in's own folder, so the companion
-			// file must be deployed beside it.
-			Mc_Assembly_Path = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), (string)LicenseFileNames.LicenseFilePath);
-		}
+	public partial class UIRibbon {
 		#region ExternalCommands
 
 		/// <summary>
@@ -26,13 +15,9 @@ namespace Quavevia.TB {
 		/// </summary>
 		internal static RibbonItem OpenButton;
 		internal static RibbonItem SettingsButton;
-		internal static RibbonPanel MainPanel;
-		internal static RibbonPanel ToolsPanel;
 		internal static RibbonPanel ViewPanel;
 		internal static RibbonPanel ExportPanel;
-		internal static RibbonItem HelpButton;
 		internal static RibbonItem AboutButton;
-		public static string Mc_Assembly_Path;
 
 		/// <summary>
 		/// Each FailureIdNN is paired with the FailureDefinitionNN of the same number; keep the
@@ -98,23 +83,6 @@ namespace Quavevia.TB {
 		}
 
 		private static void OnDocumentChanged(object sender, object args) {
-		}
-
-		/// <summary>
-		/// Returns null as written, so callers must handle a missing plugin.
-		/// </summary>
-		public static McPlugin LoadPlugin() {
-			return null;
-		}
-
-		public static void DisconnectServerGlobal() {
-		}
-
-		/// <summary>
-		/// Returns null as written, so a lookup by tag can find nothing.
-		/// </summary>
-		internal static AdWindows.RibbonItem FindRibbonItem(object tag) {
-			return null;
 		}
 	}
 }

@@ -10,7 +10,7 @@ using Quavevia.TB;
 using QuaveviaAPI;
 namespace Quavevia.TB
 {
-    public class UIRibbon
+    public partial class UIRibbon
     {
         /// <summary>
         /// These fields use the Revit API ribbon types. FindRibbonItem returns the AdWindows type,
