@@ -22,7 +22,7 @@ namespace ElementParameters
 
         private string typeName;
 
-        private readonly string label;
+        private string label;
 
         private readonly string joinTypeName;
 
@@ -58,10 +58,7 @@ namespace ElementParameters
 
         public string GetTypeName() => typeName;
 
-        /// <summary>
-        /// This setter writes typeName, not label; label is readonly and is only read here.
-        /// </summary>
-        public void SetLabel(string value) => typeName = value;
+        public void SetLabel(string value) => label = value;
 
         public string GetLabel() => label;
 

@@ -23,10 +23,9 @@ namespace WorksetExport
         {
             TBMessage.LogMessage(Mc_Debug.CodePosition());
             List<McWorkset> mcWorksets = new List<McWorkset>();
-            // Any selection other than a RevitLinkInstance gives an empty list, never null.
-            if (selection != null && selection is RevitLinkInstance RLI)
+            // Any selection other than a loaded RevitLinkInstance gives an empty list, never null.
+            if (selection != null && selection is RevitLinkInstance RLI && RLI.GetLinkDocument() is Document linkDoc)
             {
-                Document linkDoc = RLI.GetLinkDocument();
                 FilteredWorksetCollector filteredWorkset = new FilteredWorksetCollector(linkDoc);
                 // Only user worksets are kept. UniqueId comes from the element with the workset's
                 // integer id and is null when the link document has no such element.
