@@ -7,15 +7,18 @@ namespace Quavevia.TB.Forms;
 /// </summary>
 public partial class SetOffset : Window
 {
+    private readonly double offset;
+
     public SetOffset(double offset)
     {
+        this.offset = offset;
         InitializeComponent();
         Loaded += OnLoaded;
     }
 
     /// <summary>
-    /// Each time the window loads, the offset box is reset to the text "0".
+    /// Each time the window loads, the offset box shows the offset the window was opened with.
     /// </summary>
     private void OnLoaded(object b, RoutedEventArgs e) =>
-        OffsetBox.Text = "0";
+        OffsetBox.Text = offset.ToString();
 }

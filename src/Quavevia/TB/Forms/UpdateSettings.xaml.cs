@@ -7,12 +7,15 @@ namespace Quavevia.TB.Forms;
 /// </summary>
 public partial class UpdateSettings : Window
 {
+    private readonly double elevationRound;
+
     public UpdateSettings(double ElevationRound)
     {
+        elevationRound = ElevationRound;
         InitializeComponent();
         Loaded += OnLoaded;
     }
 
     private void OnLoaded(object b, RoutedEventArgs e) =>
-        ElevationRoundBox.Text = Quavevia.TB.Properties.Settings.Default.UpdateVersion;
+        ElevationRoundBox.Text = elevationRound.ToString();
 }
