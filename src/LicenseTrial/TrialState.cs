@@ -56,7 +56,7 @@ namespace LicenseTrial
         }
     }
 }
-namespace Qe2CFiQowavnridX9Oa
+namespace SheetAvailability
 {
 	[LicenseProvider(typeof(SjXGGe6df61JFJpOxSv.RevitLicenseProvider))]
 	internal class SheetCommandAvailability : IExternalCommandAvailability

@@ -101,7 +101,7 @@ namespace PluginResources
     {
       // The id is cast to string below, so it must be a string or null. Any other type throws
       // InvalidCastException in this static constructor.
-      PluginId = alYb1AZTXEU8kcadHw.PluginInfo.PluginID;
+      PluginId = PluginConfiguration.PluginInfo.PluginID;
       // All three paths begin with the same loaded prefix followed by the plugin id. The later two
       // only add a different ending.
       LicenseFileBase = string.Concat(Base64Helper.LoadString(4252), (string)PluginId);

@@ -41,7 +41,7 @@ namespace RibbonSetup
     {
       // The environment button is built from the localized plugin title. It needs Mc_Language
       // ready before this class is touched.
-      EnvironmentButton = Mc_Language.GetEnvironmentButton(Mc_Language.Get(alYb1AZTXEU8kcadHw.PluginInfo.PluginTitle));
+      EnvironmentButton = Mc_Language.GetEnvironmentButton(Mc_Language.Get(PluginConfiguration.PluginInfo.PluginTitle));
       // Each value below comes from LicenseFileNames, so its static constructor builds the file
       // paths first. The order here has no effect on the result.
       ButtonLabel = LicenseFileNames.GetButtonLabel();

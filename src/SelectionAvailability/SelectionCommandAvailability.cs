@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-namespace hZTCd9nPsH312Y1E8Rg
+namespace SelectionAvailability
 {
 	[LicenseProvider(typeof(SjXGGe6df61JFJpOxSv.RevitLicenseProvider))]
 	internal class SelectionCommandAvailability : IExternalCommandAvailability
