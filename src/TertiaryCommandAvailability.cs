@@ -5,9 +5,9 @@ internal class TertiaryCommandAvailability : IExternalCommandAvailability
 {
 	/// <summary>
 	/// Revit asks this before enabling the ribbon button; returning true ignores the selected
-	/// categories in e.
+	/// categories in selectedCategories.
 	/// </summary>
-	public bool IsCommandAvailable(UIApplication b, CategorySet e)
+	public bool IsCommandAvailable(UIApplication application, CategorySet selectedCategories)
 	{
 		return true;
 	}

@@ -18,7 +18,7 @@ public partial class DialogIDs : Window
         Loaded += OnLoaded;
     }
 
-    private void OnLoaded(object b, RoutedEventArgs e)
+    private void OnLoaded(object sender, RoutedEventArgs e)
     {
     }
 }

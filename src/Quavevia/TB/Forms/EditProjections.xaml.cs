@@ -17,7 +17,7 @@ public partial class EditProjections : Window
         Loaded += OnLoaded;
     }
 
-    private void OnLoaded(object b, RoutedEventArgs e)
+    private void OnLoaded(object sender, RoutedEventArgs e)
     {
     }
 }

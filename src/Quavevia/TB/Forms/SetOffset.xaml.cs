@@ -19,6 +19,6 @@ public partial class SetOffset : Window
     /// <summary>
     /// Each time the window loads, the offset box shows the offset the window was opened with.
     /// </summary>
-    private void OnLoaded(object b, RoutedEventArgs e) =>
+    private void OnLoaded(object sender, RoutedEventArgs e) =>
         OffsetBox.Text = offset.ToString();
 }

@@ -15,13 +15,13 @@ public partial class Settings : Window
         ThirdValueBox.TextChanged += OnThirdValueChanged;
         // A link is listed only if RevLink and ImplentVesrion are non-null and IsLinked is true;
         // the others are skipped silently.
-        foreach (QuaveviaAPI.ElementLink item2 in QuaveviaAPI.TB.GetAllLinks(r: false))
+        foreach (QuaveviaAPI.ElementLink link in QuaveviaAPI.TB.GetAllLinks(r: false))
         {
-            if (item2.RevLink != null && item2.ImplentVesrion != null && item2.IsLinked)
+            if (link.RevLink != null && link.ImplentVesrion != null && link.IsLinked)
             {
                 // Only the name goes into the combo box, so two links with the same name appear
                 // twice.
-                ModeComboBox.Items.Add(item2.RevLink.Name);
+                ModeComboBox.Items.Add(link.RevLink.Name);
             }
         }
         // The checkbox mirrors AutoViewport as it stands when the window is built.
@@ -32,11 +32,11 @@ public partial class Settings : Window
     {
     }
 
-    private void OnLoaded(object b, RoutedEventArgs e)
+    private void OnLoaded(object sender, RoutedEventArgs e)
     {
     }
 
-    private void OnThirdValueChanged(object b, RoutedEventArgs e)
+    private void OnThirdValueChanged(object sender, RoutedEventArgs e)
     {
     }
 }

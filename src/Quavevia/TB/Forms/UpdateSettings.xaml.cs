@@ -16,6 +16,6 @@ public partial class UpdateSettings : Window
         Loaded += OnLoaded;
     }
 
-    private void OnLoaded(object b, RoutedEventArgs e) =>
+    private void OnLoaded(object sender, RoutedEventArgs e) =>
         ElevationRoundBox.Text = elevationRound.ToString();
 }
