@@ -26,15 +26,15 @@ namespace FittingBounds
 
         public bool IsInside() => inside;
 
-        public FittingBox(Fitting b)
+        public FittingBox(Fitting fitting)
         {
-            offset = b.Offset;
-            height = b.Height;
-            width = b.Width;
-            center = b.GetOrigin();
+            offset = fitting.Offset;
+            height = fitting.Height;
+            width = fitting.Width;
+            center = fitting.GetOrigin();
             // This is true only when the fitting found no Generic Model child, so it has no hole
             // element.
-            inside = b.GetPort() == null;
+            inside = fitting.GetPort() == null;
         }
     }
     #endregion SewantCorrugatedSleeveWallProp

@@ -12,7 +12,7 @@ namespace Fittings
 
     /// <summary>
     /// Reads one wall sleeve opening through USleeveWall and keeps its geometry, host, linked doors
-    /// and flags. Most fields are read once in the constructor; Warning, the warning text, dirty
+    /// and flags. Most fields are read once in the constructor; Warning, the warning text, valid
     /// flag, children, joined elements and solid can be set later.
     /// </summary>
     internal class Fitting
@@ -53,10 +53,10 @@ namespace Fittings
         private readonly bool changed;
         //---------------------------------------------------------------------------------
 
-        public Fitting(QuaveviaAPI.ElementLink b)
+        public Fitting(QuaveviaAPI.ElementLink link)
         {
-            host = b.Element();
-            QuaveviaAPI.USleeveWall usleevewall = new QuaveviaAPI.USleeveWall(b);
+            host = link.Element();
+            QuaveviaAPI.USleeveWall usleevewall = new QuaveviaAPI.USleeveWall(link);
 
             //lines
             axis = usleevewall.FaceLine;
@@ -79,11 +79,11 @@ namespace Fittings
             origin = usleevewall.Origin;
             depth = usleevewall.Depth;
             offset = usleevewall.OffSet;
-            mainLink = b;
+            mainLink = link;
 
             // Only child links that hold a FamilyInstance whose category is Generic Model are
             // kept. The first one found becomes the port, and with none the port stays null.
-            var voidLinkCollection = b.ChildLinks().Where(e => e.Link.Is<Autodesk.Revit.DB.FamilyInstance>());
+            var voidLinkCollection = link.ChildLinks().Where(e => e.Link.Is<Autodesk.Revit.DB.FamilyInstance>());
             List<QuaveviaAPI.ElementLink> voidLinks = voidLinkCollection.Where(e => e.Element().Category.GetBuiltInCategory().ToString().Equals(BuiltInCategory.OST_GenericModel.ToString())).ToList();
 
             links = usleevewall.HostLinks;
@@ -94,13 +94,13 @@ namespace Fittings
 
             port = voidLinks.Count > 0 ? new LinkedElementInfo(voidLinks[0]) : null;
             // The valid flag starts as the sleeve's FacingFlip and changed as its HandFlip.
-            // SetDirty can overwrite valid later, but changed stays fixed.
+            // SetValid can overwrite valid later, but changed stays fixed.
             valid = usleevewall.FacingFlip;
             changed = usleevewall.HandFlip;
 
             // The host is cast to Wall without a check, so a host that is not a Wall throws here.
             // For a stacked wall owner, ports is not filled and stays null.
-            if (!(b.Element() as Autodesk.Revit.DB.Wall).IsStackedWallOwner)
+            if (!(link.Element() as Autodesk.Revit.DB.Wall).IsStackedWallOwner)
             {
                 // Door links are matched with Contains on the category name, whereas Generic Model
                 // above needs an exact match.
@@ -168,7 +168,7 @@ namespace Fittings
         /// This assigns straight to the same flag that IsValid returns, so passing true makes
         /// IsValid report true.
         /// </summary>
-        public void SetDirty(bool b) { valid = b; }
+        public void SetValid(bool value) { valid = value; }
 
         public bool HasChanged() => changed;
 
@@ -179,19 +179,19 @@ namespace Fittings
 
         public string GetWarningText() => warningText;
 
-        public void SetWarningText(string b) { warningText = b; }
+        public void SetWarningText(string value) { warningText = value; }
 
         private List<Fitting> children;
 
         public List<Fitting> GetChildren() => children;
 
-        public void SetChildren(List<Fitting> b) { children = b; }
+        public void SetChildren(List<Fitting> value) { children = value; }
 
         private USolid solid;
 
         public USolid GetSolid() => solid;
 
-        public void SetSolid(USolid b) { solid = b; }
+        public void SetSolid(USolid value) { solid = value; }
     }
 
     #endregion UCorrugatedSleeveWall
