@@ -20,7 +20,7 @@ namespace ElementParameters
 
         private readonly string familyName;
 
-        private string typeName;
+        private string tbUId;
 
         private string label;
 
@@ -56,7 +56,7 @@ namespace ElementParameters
 
         public string GetFamilyName() => familyName;
 
-        public string GetTypeName() => typeName;
+        public string GetTBUId() => tbUId;
 
         public void SetLabel(string value) => label = value;
 
@@ -123,7 +123,7 @@ namespace ElementParameters
         {
             // The identifier is computed from the element before the position is resolved, so it
             // is set even when the location lookup later throws.
-            typeName = main.GenerateTBUIdFromString(element);
+            tbUId = main.GenerateTBUIdFromString(element);
 
             var location = element.Location;
 

@@ -40,7 +40,7 @@ namespace WorksetExport
         /// Midpoint of the lowest and highest vertex Z over all meshes, e.g. Z values 0, 3 and 10
         /// give 5.0; stays 0.0 when no mesh list or no vertices come back.
         /// </summary>
-        internal static double ComputeScore(object selection)
+        internal static double GetMeshMidpointZ(object selection)
         {
             TBMessage.LogMessage(Mc_Debug.CodePosition());
             double result = 0.0;
@@ -123,7 +123,7 @@ namespace WorksetExport
             return value is Parameter parameter && parameter.StorageType == StorageType.ElementId && parameter.AsElementId() != null && parameter.AsElementId().IntegerValue >= 0;
         }
 
-        internal static bool IsUserWorkset(object value)
+        internal static bool IsDefaultMaterialParameter(object value)
         {
             return value is Parameter p && (p.Definition.Name == "默认材质" || (p.Id is ElementId eId && eId.IntegerValue == -1002202 && p.StorageType == StorageType.ElementId));
         }
